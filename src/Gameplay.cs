@@ -1,0 +1,5 @@
+using UnityEngine;
+public class Gameplay : MonoBehaviour
+{
+	public GameObject LevelFailedPanel, LevelSucessPanel;
+}
