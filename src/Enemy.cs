@@ -5,12 +5,13 @@ public class Enemy : MonoBehaviour {
 
 
 	/// <summary>
-	/// Static, so all enemies add to one shared total, and nothing here resets it.
+	/// Static, so all enemies add to one shared total; Start sets it to 0 for each level.
 	/// </summary>
 	public static int enemCount = 0;
 	// Use this for initialization
 	void Start ()
 	{
+		enemCount = 0;
 
 
 		Debug.Log (enemCount);
